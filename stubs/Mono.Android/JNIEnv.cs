@@ -22,10 +22,28 @@ namespace Android.Runtime
 		[FieldOffset (0)] internal double d;
 		[FieldOffset (0)] internal IntPtr l;
 
+		public JValue (bool value)
+		{
+			this = default;
+			z = value;
+		}
+
 		public JValue (int value)
 		{
 			this = default;
 			i = value;
+		}
+
+		public JValue (long value)
+		{
+			this = default;
+			j = value;
+		}
+
+		public JValue (double value)
+		{
+			this = default;
+			d = value;
 		}
 
 		public JValue (IntPtr value)
@@ -52,6 +70,7 @@ namespace Android.Runtime
 
 			public readonly JavaClass? Type;
 			public string? Text;
+			public Dictionary<object, object?>? Entries;
 			public int Refs = 1;
 		}
 
@@ -207,6 +226,17 @@ namespace Android.Runtime
 				DeleteLocalRef (handle);
 		}
 
+		/// <summary>
+		/// The entries of a java.util.HashMap: strings as their text, other Java objects as their
+		/// handle.
+		/// </summary>
+		internal static Dictionary<object, object?> EntriesOf (IntPtr map)
+		{
+			var value = Get (map);
+			lock (gate)
+				return value.Entries ??= new ();
+		}
+
 		public static IntPtr AllocObject (IntPtr jclass)
 		{
 			return Add (new JavaObject ((JavaClass) Get (jclass)));
@@ -266,6 +296,11 @@ namespace Android.Runtime
 			return jobject;
 		}
 
+		public static IntPtr ToLocalJniHandle (IJavaObject? value)
+		{
+			return value == null ? IntPtr.Zero : NewGlobalRef (value.Handle);
+		}
+
 		public static void DeleteGlobalRef (IntPtr jobject)
 		{
 			DeleteLocalRef (jobject);
@@ -307,9 +342,55 @@ namespace Android.Runtime
 			Call (jobject, jmethod, parms);
 		}
 
+		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod)
+		{
+			Call (jobject, jmethod, null);
+		}
+
+		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
+		{
+			return (bool) Call (jobject, jmethod, parms)!;
+		}
+
+		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod)
+		{
+			return (bool) Call (jobject, jmethod, null)!;
+		}
+
+		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
+		{
+			return (int) Call (jobject, jmethod, parms)!;
+		}
+
+		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod)
+		{
+			return (int) Call (jobject, jmethod, null)!;
+		}
+
+		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
+		{
+			return (long) Call (jobject, jmethod, parms)!;
+		}
+
+		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod)
+		{
+			return (long) Call (jobject, jmethod, null)!;
+		}
+
+		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
+		{
+			return (IntPtr) Call (jobject, jmethod, parms)!;
+		}
+
+		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod)
+		{
+			return (IntPtr) Call (jobject, jmethod, null)!;
+		}
+
 		/// <summary>
 		/// Reads the arguments from the JValues by the method's signature and calls its body with
-		/// (env, this, args…).
+		/// (env, this, args…). An object that Java code returns reaches the caller as a reference of
+		/// its own; a .NET callback returns one already.
 		/// </summary>
 		static unsafe object? Call (IntPtr jobject, IntPtr jmethod, JValue* parms)
 		{
@@ -331,7 +412,8 @@ namespace Android.Runtime
 				if (key [p] == 'L')
 					p = key.IndexOf (';', p);
 			}
-			return body.Value.Method.Invoke (body.Value.Target, BindingFlags.DoNotWrapExceptions, null, args.ToArray (), null);
+			var result = body.Value.GetType ().GetMethod ("Invoke")!.Invoke (body.Value, BindingFlags.DoNotWrapExceptions, null, args.ToArray (), null);
+			return result is IntPtr reference && type.Peer == null ? NewGlobalRef (reference) : result;
 		}
 	}
 }
