@@ -69,6 +69,13 @@ namespace Prisatix.Xamarin.Binding.Android.Tests
 				$"parameter {session} from agent",
 			}, listener.Calls);
 			Assert.Equal (new [] { $"parameter {session} replay=on" }, calls);
+
+			// The agent still holds the listener after the app disposed it: its next call fails, as
+			// the app's class has no handle constructor to wrap the Java object with again.
+			JNIEnv.NewGlobalRef (listener.Handle);
+			var held = listener.Handle;
+			listener.Dispose ();
+			Assert.Throws<MissingMethodException> (() => Agent.Call (held, "onServerIdForceChanged", "(I)V", new JValue (44)));
 		}
 
 		[Fact]

@@ -210,6 +210,11 @@ namespace Android.Runtime
 				return peers.GetValueOrDefault (handle);
 		}
 
+		internal static Type? PeerTypeOf (IntPtr handle)
+		{
+			return Get (handle).Type?.Peer;
+		}
+
 		internal static void Drop (global::Java.Lang.Object wrapper, IntPtr handle)
 		{
 			if (handle == IntPtr.Zero)

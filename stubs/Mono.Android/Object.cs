@@ -47,8 +47,9 @@ namespace Java.Lang
 		}
 
 		/// <summary>
-		/// The managed peer of the handle where it has one; else a wrapper: the invoker that an
-		/// interface's [Register] names, or the class's handle constructor.
+		/// The managed peer of the handle where it has one; else a wrapper: the managed type of its
+		/// Java class (an app's class whose peer was disposed) through its handle constructor, the
+		/// invoker that an interface's [Register] names, or the class's handle constructor.
 		/// </summary>
 		public static T? GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 		{
@@ -59,7 +60,7 @@ namespace Java.Lang
 				JNIEnv.Release (handle, transfer);
 				return (T) (object) peer;
 			}
-			var type = typeof (T);
+			var type = JNIEnv.PeerTypeOf (handle) ?? typeof (T);
 			if (type.IsInterface)
 				type = type.Assembly.GetType (type.GetCustomAttribute<RegisterAttribute> ()!.Connector!, true)!;
 			return (T) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DoNotWrapExceptions, null, new object [] { handle, transfer }, null)!;
