@@ -72,8 +72,7 @@ namespace Prisatix.Xamarin.Binding.Android.Tests
 
 			// The agent still holds the listener after the app disposed it: its next call fails, as
 			// the app's class has no handle constructor to wrap the Java object with again.
-			JNIEnv.NewGlobalRef (listener.Handle);
-			var held = listener.Handle;
+			var held = JNIEnv.NewGlobalRef (listener.Handle);
 			listener.Dispose ();
 			Assert.Throws<MissingMethodException> (() => Agent.Call (held, "onServerIdForceChanged", "(I)V", new JValue (44)));
 		}
