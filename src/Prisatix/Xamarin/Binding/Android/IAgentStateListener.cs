@@ -1,0 +1,27 @@
+namespace Prisatix.Xamarin.Binding.Android
+{
+    // Metadata.xml XPath interface reference: path="/api/package[@name='com.prisatix.android.agent']/interface[@name='AgentStateListener']"
+    [global::Android.Runtime.Register ("com/prisatix/android/agent/AgentStateListener", "", "Prisatix.Xamarin.Binding.Android.IAgentStateListenerInvoker")]
+    public interface IAgentStateListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+    {
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.prisatix.android.agent']/interface[@name='AgentStateListener']/method[@name='onAgentStarted' and count(parameter)=4 and parameter[1][@type='android.app.Application'] and parameter[2][@type='com.prisatix.android.agent.conf.Configuration'] and parameter[3][@type='com.prisatix.android.agent.conf.ServerConfiguration'] and parameter[4][@type='com.prisatix.android.agent.conf.PrivacyRules']]"
+        [global::Android.Runtime.Register ("onAgentStarted", "(Landroid/app/Application;Lcom/prisatix/android/agent/conf/Configuration;Lcom/prisatix/android/agent/conf/ServerConfiguration;Lcom/prisatix/android/agent/conf/PrivacyRules;)V", "GetOnAgentStarted_Landroid_app_Application_Lcom_prisatix_android_agent_conf_Configuration_Lcom_prisatix_android_agent_conf_ServerConfiguration_Lcom_prisatix_android_agent_conf_PrivacyRules_Handler:Prisatix.Xamarin.Binding.Android.IAgentStateListenerInvoker, Prisatix.Xamarin.Binding.Android")]
+        void OnAgentStarted (global::Android.App.Application p0, global::Prisatix.Xamarin.Binding.Android.Conf.Configuration p1, global::Prisatix.Xamarin.Binding.Android.Conf.ServerConfiguration p2, global::Prisatix.Xamarin.Binding.Android.Conf.PrivacyRules p3);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.prisatix.android.agent']/interface[@name='AgentStateListener']/method[@name='onNewSessionStarted' and count(parameter)=4 and parameter[1][@type='com.prisatix.android.agent.conf.ServerConfiguration'] and parameter[2][@type='com.prisatix.android.agent.data.Session'] and parameter[3][@type='int'] and parameter[4][@type='com.prisatix.android.agent.AgentStateListener.SrParameterListener']]"
+        [global::Android.Runtime.Register ("onNewSessionStarted", "(Lcom/prisatix/android/agent/conf/ServerConfiguration;Lcom/prisatix/android/agent/data/Session;ILcom/prisatix/android/agent/AgentStateListener$SrParameterListener;)V", "GetOnNewSessionStarted_Lcom_prisatix_android_agent_conf_ServerConfiguration_Lcom_prisatix_android_agent_data_Session_ILcom_prisatix_android_agent_AgentStateListener_SrParameterListener_Handler:Prisatix.Xamarin.Binding.Android.IAgentStateListenerInvoker, Prisatix.Xamarin.Binding.Android")]
+        void OnNewSessionStarted (global::Prisatix.Xamarin.Binding.Android.Conf.ServerConfiguration p0, global::Prisatix.Xamarin.Binding.Android.Data.Session p1, int p2, global::Prisatix.Xamarin.Binding.Android.IAgentStateListenerSrParameterListener p3);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.prisatix.android.agent']/interface[@name='AgentStateListener']/method[@name='onServerConfigurationChanged' and count(parameter)=1 and parameter[1][@type='com.prisatix.android.agent.conf.ServerConfiguration']]"
+        [global::Android.Runtime.Register ("onServerConfigurationChanged", "(Lcom/prisatix/android/agent/conf/ServerConfiguration;)V", "GetOnServerConfigurationChanged_Lcom_prisatix_android_agent_conf_ServerConfiguration_Handler:Prisatix.Xamarin.Binding.Android.IAgentStateListenerInvoker, Prisatix.Xamarin.Binding.Android")]
+        void OnServerConfigurationChanged (global::Prisatix.Xamarin.Binding.Android.Conf.ServerConfiguration p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.prisatix.android.agent']/interface[@name='AgentStateListener']/method[@name='onServerIdForceChanged' and count(parameter)=1 and parameter[1][@type='int']]"
+        [global::Android.Runtime.Register ("onServerIdForceChanged", "(I)V", "GetOnServerIdForceChanged_IHandler:Prisatix.Xamarin.Binding.Android.IAgentStateListenerInvoker, Prisatix.Xamarin.Binding.Android")]
+        void OnServerIdForceChanged (int p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.prisatix.android.agent']/interface[@name='AgentStateListener']/method[@name='onSessionStatusChanged' and count(parameter)=3 and parameter[1][@type='com.prisatix.android.agent.data.Session'] and parameter[2][@type='com.prisatix.android.agent.conf.ServerConfiguration'] and parameter[3][@type='com.prisatix.android.agent.AgentStateListener.SrParameterListener']]"
+        [global::Android.Runtime.Register ("onSessionStatusChanged", "(Lcom/prisatix/android/agent/data/Session;Lcom/prisatix/android/agent/conf/ServerConfiguration;Lcom/prisatix/android/agent/AgentStateListener$SrParameterListener;)V", "GetOnSessionStatusChanged_Lcom_prisatix_android_agent_data_Session_Lcom_prisatix_android_agent_conf_ServerConfiguration_Lcom_prisatix_android_agent_AgentStateListener_SrParameterListener_Handler:Prisatix.Xamarin.Binding.Android.IAgentStateListenerInvoker, Prisatix.Xamarin.Binding.Android")]
+        void OnSessionStatusChanged (global::Prisatix.Xamarin.Binding.Android.Data.Session p0, global::Prisatix.Xamarin.Binding.Android.Conf.ServerConfiguration p1, global::Prisatix.Xamarin.Binding.Android.IAgentStateListenerSrParameterListener p2);
+    }
+}

@@ -1,0 +1,11 @@
+namespace Prisatix.Xamarin.Binding.Android
+{
+    // Metadata.xml XPath interface reference: path="/api/package[@name='com.prisatix.android.agent']/interface[@name='Segment']"
+    [global::Android.Runtime.Register ("com/prisatix/android/agent/Segment", "", "Prisatix.Xamarin.Binding.Android.ISegmentInvoker")]
+    public interface ISegment : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+    {
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.prisatix.android.agent']/interface[@name='Segment']/method[@name='createEventData' and count(parameter)=0]"
+        [global::Android.Runtime.Register ("createEventData", "()Ljava/lang/StringBuilder;", "GetCreateEventDataHandler:Prisatix.Xamarin.Binding.Android.ISegmentInvoker, Prisatix.Xamarin.Binding.Android")]
+        global::Java.Lang.StringBuilder CreateEventData ();
+    }
+}
