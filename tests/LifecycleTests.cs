@@ -21,12 +21,12 @@ namespace Prisatix.Xamarin.Binding.Android.Tests
 {
 	public class LifecycleTests
 	{
-		const string L = "com/prisatix/android/lifecycle/";
+		const string LifecyclePackage = "com/prisatix/android/lifecycle/";
 		const string Point = "Lcom/prisatix/android/agent/measurement/MeasurementPoint;";
-		const string CreateAction = $"(Ljava/lang/String;Lcom/prisatix/android/useraction/DTXAutoActionWrapper;{Point})L{L}action/LifecycleAction;";
+		const string CreateAction = $"(Ljava/lang/String;Lcom/prisatix/android/useraction/DTXAutoActionWrapper;{Point})L{LifecyclePackage}action/LifecycleAction;";
 		const string Determine = $"(Ljava/lang/String;{Point})Lcom/prisatix/android/useraction/DTXAutoActionWrapper;";
-		const string Collect = $"(Landroid/app/Activity;)L{L}activitytracking/metrics/ScreenMetrics;";
-		const string Identify = $"(Ljava/lang/Object;)L{L}callback/ComponentIdentity;";
+		const string Collect = $"(Landroid/app/Activity;)L{LifecyclePackage}activitytracking/metrics/ScreenMetrics;";
+		const string Identify = $"(Ljava/lang/Object;)L{LifecyclePackage}callback/ComponentIdentity;";
 		const string CreateSegment = "(Ljava/lang/Object;Lcom/prisatix/android/agent/data/Session;I)Lcom/prisatix/android/agent/CustomSegment;";
 
 		class LifecycleAction (LifecycleEvent created) : App, ILifecycleAction
@@ -65,9 +65,9 @@ namespace Prisatix.Xamarin.Binding.Android.Tests
 		{
 			var calls = new List<string> ();
 			IntPtr New (string name) => Agent.New (name);
-			var (point, wrapper, controller, lifecycleEvent) = (New ("com/prisatix/android/agent/measurement/MeasurementPoint"), New ("com/prisatix/android/useraction/DTXAutoActionWrapper"), New (L + "LifecycleController"), New (L + "event/LifecycleEvent"));
-			var (activity, metrics, identity, session) = (New ("android/app/Activity"), New (L + "activitytracking/metrics/ScreenMetrics"), New (L + "callback/ComponentIdentity"), New ("com/prisatix/android/agent/data/Session"));
-			var (placeholder, appStart) = (New ("com/prisatix/android/useraction/AppStartPlaceholderSegment"), New (L + "appstart/AppStartAction"));
+			var (point, wrapper, controller, lifecycleEvent) = (New ("com/prisatix/android/agent/measurement/MeasurementPoint"), New ("com/prisatix/android/useraction/DTXAutoActionWrapper"), New (LifecyclePackage + "LifecycleController"), New (LifecyclePackage + "event/LifecycleEvent"));
+			var (activity, metrics, identity, session) = (New ("android/app/Activity"), New (LifecyclePackage + "activitytracking/metrics/ScreenMetrics"), New (LifecyclePackage + "callback/ComponentIdentity"), New ("com/prisatix/android/agent/data/Session"));
+			var (placeholder, appStart) = (New ("com/prisatix/android/useraction/AppStartPlaceholderSegment"), New (LifecyclePackage + "appstart/AppStartAction"));
 
 			// An app's lifecycle action: the agent sets its end point and reads its events map.
 			var action = new LifecycleAction (Agent.Wrap<LifecycleEvent> (lifecycleEvent));
@@ -77,22 +77,22 @@ namespace Prisatix.Xamarin.Binding.Android.Tests
 			Assert.Equal (lifecycleEvent, ((Java.Lang.Object) events ["onCreate"]!).Handle);
 
 			// The agent's lifecycle action, from .NET.
-			var agentAction = Agent.Implement (L + "action/LifecycleAction", "setEndPoint", $"({Point})V", calls);
+			var agentAction = Agent.Implement (LifecyclePackage + "action/LifecycleAction", "setEndPoint", $"({Point})V", calls);
 			Agent.Wrap<ILifecycleAction> (agentAction).EndPoint = Agent.Wrap<MeasurementPoint> (point);
 			var map = new JavaDictionary { ["onResume"] = Agent.Wrap<LifecycleEvent> (lifecycleEvent) };
-			var agentEvents = Agent.Implement<ILifecycleAction> (L + "action/LifecycleAction", "getLifecycleEvents", "()Ljava/util/Map;", calls, map.Handle).LifecycleEvents;
+			var agentEvents = Agent.Implement<ILifecycleAction> (LifecyclePackage + "action/LifecycleAction", "getLifecycleEvents", "()Ljava/util/Map;", calls, map.Handle).LifecycleEvents;
 			Assert.Equal (lifecycleEvent, ((Java.Lang.Object) agentEvents ["onResume"]!).Handle);
 
 			var tracker = new Tracker (action, Agent.Wrap<ScreenMetrics> (metrics), Agent.Wrap<ComponentIdentity> (identity));
 			Assert.Equal (action.Handle, Agent.Call (tracker.Handle, "createActivityLifecycleAction", CreateAction, Agent.Str ("Main"), new JValue (wrapper), new JValue (point)));
-			Agent.Call (tracker.Handle, "onActivityLifecycleAction", $"(L{L}action/LifecycleAction;)V", new JValue (agentAction));
-			Agent.Call (tracker.Handle, "aggregateAction", $"(L{L}action/LifecycleAction;Lcom/prisatix/android/useraction/UserAction;L{L}LifecycleController;)V", new JValue (agentAction), new JValue (IntPtr.Zero), new JValue (controller));
+			Agent.Call (tracker.Handle, "onActivityLifecycleAction", $"(L{LifecyclePackage}action/LifecycleAction;)V", new JValue (agentAction));
+			Agent.Call (tracker.Handle, "aggregateAction", $"(L{LifecyclePackage}action/LifecycleAction;Lcom/prisatix/android/useraction/UserAction;L{LifecyclePackage}LifecycleController;)V", new JValue (agentAction), new JValue (IntPtr.Zero), new JValue (controller));
 			Agent.Call (tracker.Handle, "aggregatePlaceholder", "(Lcom/prisatix/android/useraction/AppStartPlaceholderSegment;)V", new JValue (placeholder));
-			Agent.Call (tracker.Handle, "onAppStartCompleted", $"(L{L}appstart/AppStartAction;)V", new JValue (appStart));
+			Agent.Call (tracker.Handle, "onAppStartCompleted", $"(L{LifecyclePackage}appstart/AppStartAction;)V", new JValue (appStart));
 			Agent.Call (tracker.Handle, "onBackground", "()V");
 			Agent.Call (tracker.Handle, "onActiveActivityChanged", "(Ljava/lang/String;)V", Agent.Str ("Main"));
 			Assert.Equal (metrics, Agent.Call (tracker.Handle, "collectMetrics", Collect, new JValue (activity)));
-			Agent.Call (tracker.Handle, "onScreenMetrics", $"(L{L}activitytracking/metrics/ScreenMetrics;)V", new JValue (metrics));
+			Agent.Call (tracker.Handle, "onScreenMetrics", $"(L{LifecyclePackage}activitytracking/metrics/ScreenMetrics;)V", new JValue (metrics));
 			Assert.Equal (identity, Agent.Call (tracker.Handle, "obtainIdentity", Identify, new JValue (activity)));
 			Assert.Equal (activity, Agent.Call (tracker.Handle, "createSegment", CreateSegment, new JValue (activity), new JValue (session), new JValue (3)));
 			Assert.Equal (new [] {
@@ -110,18 +110,18 @@ namespace Prisatix.Xamarin.Binding.Android.Tests
 			}, tracker.Calls);
 
 			// The agent's own implementations, from .NET.
-			Assert.Equal (agentAction, Agent.Implement<ILifecycleActionFactory> (L + "action/LifecycleActionFactory", "createActivityLifecycleAction", CreateAction, calls, agentAction)
+			Assert.Equal (agentAction, Agent.Implement<ILifecycleActionFactory> (LifecyclePackage + "action/LifecycleActionFactory", "createActivityLifecycleAction", CreateAction, calls, agentAction)
 				.CreateActivityLifecycleAction ("Settings", Agent.Wrap<DTXAutoActionWrapper> (wrapper), Agent.Wrap<MeasurementPoint> (point)).Handle);
-			Agent.Implement<ILifecycleActionObserver> (L + "action/LifecycleActionObserver", "onActivityLifecycleAction", $"(L{L}action/LifecycleAction;)V", calls).OnActivityLifecycleAction (action);
-			Assert.Equal (wrapper, Agent.Implement<IActionAggregator> (L + "ActionAggregator", "determineUserAction", Determine, calls, wrapper).DetermineUserAction ("Tap", Agent.Wrap<MeasurementPoint> (point)).Handle);
-			Assert.Equal (wrapper, Agent.Implement<IAppStartAggregator> (L + "appstart/AppStartAggregator", "determineUserAction", Determine, calls, wrapper).DetermineUserAction ("Start", null!).Handle);
-			Agent.Implement<IAppStartActionObserver> (L + "appstart/AppStartActionObserver", "onAppStartCompleted", $"(L{L}appstart/AppStartAction;)V", calls).OnAppStartCompleted (Agent.Wrap<AppStartAction> (appStart));
-			Agent.Implement<IApplicationStateListener> (L + "appstate/ApplicationStateListener", "onForeground", "()V", calls).OnForeground ();
-			Agent.Implement<IActiveActivityListener> (L + "activitytracking/ActiveActivityListener", "onActiveActivityChanged", "(Ljava/lang/String;)V", calls).OnActiveActivityChanged ("Settings");
-			Assert.Equal (metrics, Agent.Implement<IScreenMetricsCollector> (L + "activitytracking/metrics/ScreenMetricsCollector", "collectMetrics", Collect, calls, metrics).CollectMetrics (Agent.Wrap<Activity> (activity)).Handle);
-			Agent.Implement<IScreenMetricsListener> (L + "activitytracking/metrics/ScreenMetricsListener", "onScreenMetrics", $"(L{L}activitytracking/metrics/ScreenMetrics;)V", calls).OnScreenMetrics (Agent.Wrap<ScreenMetrics> (metrics));
-			Assert.Equal (identity, Agent.Implement<IComponentIdentifier> (L + "callback/ComponentIdentifier", "obtainIdentity", Identify, calls, identity).ObtainIdentity (Agent.Wrap<Activity> (activity)).Handle);
-			Assert.Equal (placeholder, Agent.Implement<ISegmentFactory> (L + "SegmentFactory", "createSegment", CreateSegment, calls, placeholder).CreateSegment (Agent.Wrap<Activity> (activity), Agent.Wrap<Session> (session), 4).Handle);
+			Agent.Implement<ILifecycleActionObserver> (LifecyclePackage + "action/LifecycleActionObserver", "onActivityLifecycleAction", $"(L{LifecyclePackage}action/LifecycleAction;)V", calls).OnActivityLifecycleAction (action);
+			Assert.Equal (wrapper, Agent.Implement<IActionAggregator> (LifecyclePackage + "ActionAggregator", "determineUserAction", Determine, calls, wrapper).DetermineUserAction ("Tap", Agent.Wrap<MeasurementPoint> (point)).Handle);
+			Assert.Equal (wrapper, Agent.Implement<IAppStartAggregator> (LifecyclePackage + "appstart/AppStartAggregator", "determineUserAction", Determine, calls, wrapper).DetermineUserAction ("Start", null!).Handle);
+			Agent.Implement<IAppStartActionObserver> (LifecyclePackage + "appstart/AppStartActionObserver", "onAppStartCompleted", $"(L{LifecyclePackage}appstart/AppStartAction;)V", calls).OnAppStartCompleted (Agent.Wrap<AppStartAction> (appStart));
+			Agent.Implement<IApplicationStateListener> (LifecyclePackage + "appstate/ApplicationStateListener", "onForeground", "()V", calls).OnForeground ();
+			Agent.Implement<IActiveActivityListener> (LifecyclePackage + "activitytracking/ActiveActivityListener", "onActiveActivityChanged", "(Ljava/lang/String;)V", calls).OnActiveActivityChanged ("Settings");
+			Assert.Equal (metrics, Agent.Implement<IScreenMetricsCollector> (LifecyclePackage + "activitytracking/metrics/ScreenMetricsCollector", "collectMetrics", Collect, calls, metrics).CollectMetrics (Agent.Wrap<Activity> (activity)).Handle);
+			Agent.Implement<IScreenMetricsListener> (LifecyclePackage + "activitytracking/metrics/ScreenMetricsListener", "onScreenMetrics", $"(L{LifecyclePackage}activitytracking/metrics/ScreenMetrics;)V", calls).OnScreenMetrics (Agent.Wrap<ScreenMetrics> (metrics));
+			Assert.Equal (identity, Agent.Implement<IComponentIdentifier> (LifecyclePackage + "callback/ComponentIdentifier", "obtainIdentity", Identify, calls, identity).ObtainIdentity (Agent.Wrap<Activity> (activity)).Handle);
+			Assert.Equal (placeholder, Agent.Implement<ISegmentFactory> (LifecyclePackage + "SegmentFactory", "createSegment", CreateSegment, calls, placeholder).CreateSegment (Agent.Wrap<Activity> (activity), Agent.Wrap<Session> (session), 4).Handle);
 			Assert.Equal (new [] {
 				$"setEndPoint #{point}",
 				"getLifecycleEvents",

@@ -11,9 +11,9 @@ namespace Prisatix.Xamarin.Binding.Android.Tests
 {
 	public class SessionReplayTests
 	{
-		const string W = "com/prisatix/android/window/";
+		const string WindowPackage = "com/prisatix/android/window/";
 		const string RageTap = "(Lcom/prisatix/android/agent/data/Session;Lcom/prisatix/android/ragetap/detection/RageTap;Z)V";
-		const string TouchListener = $"(Landroid/view/Window;)L{W}OnTouchEventListener;";
+		const string TouchListener = $"(Landroid/view/Window;)L{WindowPackage}OnTouchEventListener;";
 
 		class Replay : App, ISessionReplayComponentProvider, IRageTapListener, IWindowListenerFactory, IOnKeyEventListener, IOnTouchEventListener
 		{
@@ -45,10 +45,10 @@ namespace Prisatix.Xamarin.Binding.Android.Tests
 			var provider = Agent.Implement<ISessionReplayComponentProvider> ("com/prisatix/android/agent/SessionReplayComponentProvider", "generateAgentStateListener", "()Lcom/prisatix/android/agent/AgentStateListener;", calls, agentListener);
 			provider.GenerateAgentStateListener ().OnServerIdForceChanged (5);
 			Agent.Implement<IRageTapListener> ("com/prisatix/android/ragetap/detection/RageTapListener", "onRageTap", RageTap, calls).OnRageTap (Agent.Wrap<Session> (session), Agent.Wrap<Com.Prisatix.Android.Ragetap.Detection.RageTap> (rageTap), false);
-			var agentTouch = Agent.Implement (W + "OnTouchEventListener", "onTouchEvent", "(Landroid/view/MotionEvent;)V", calls);
-			var factory = Agent.Implement<IWindowListenerFactory> (W + "WindowListenerFactory", "generateOnTouchEventListener", TouchListener, calls, agentTouch);
+			var agentTouch = Agent.Implement (WindowPackage + "OnTouchEventListener", "onTouchEvent", "(Landroid/view/MotionEvent;)V", calls);
+			var factory = Agent.Implement<IWindowListenerFactory> (WindowPackage + "WindowListenerFactory", "generateOnTouchEventListener", TouchListener, calls, agentTouch);
 			factory.GenerateOnTouchEventListener (Agent.Wrap<Window> (window)).OnTouchEvent (Agent.Wrap<MotionEvent> (touch));
-			Agent.Implement<IOnKeyEventListener> (W + "OnKeyEventListener", "onKeyEvent", "(Landroid/view/KeyEvent;)V", calls).OnKeyEvent (Agent.Wrap<KeyEvent> (key));
+			Agent.Implement<IOnKeyEventListener> (WindowPackage + "OnKeyEventListener", "onKeyEvent", "(Landroid/view/KeyEvent;)V", calls).OnKeyEvent (Agent.Wrap<KeyEvent> (key));
 			Assert.Equal (new [] {
 				"generateAgentStateListener",
 				"onServerIdForceChanged 5",
